@@ -23,8 +23,8 @@ namespace EvmeTor.TakeAwayMiddleWare.Model
             get;set;
         }
         /// <summary>
-        /// Virtual so a subclass can redeclare it; the Meituan model does this and drops
-        /// JsonIgnore, so there the status is serialized.
+        /// Virtual so a subclass can redeclare it; the Meituan model does, but an override inherits
+        /// JsonIgnore, so there too the status is neither read nor written.
         /// </summary>
         [JsonIgnore]
         public virtual string OrderStatus {

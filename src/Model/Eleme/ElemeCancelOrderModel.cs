@@ -18,8 +18,8 @@ namespace EvmeTor.TakeAwayMiddleWare.Model.Eleme
         public String ShopId { get; set; }
 
         /// <summary>
-        /// An int, so the JSON value must be a whole number within Int32; a string or decimal value
-        /// fails to deserialize.
+        /// An int, so the JSON value must be a whole number within Int32 (seconds, not milliseconds);
+        /// a string of digits is read as its number, a decimal value fails to deserialize.
         /// </summary>
         [JsonProperty("updateTime")]
         public int UpdateTime { get; set; }

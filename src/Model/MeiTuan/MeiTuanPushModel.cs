@@ -41,7 +41,8 @@ namespace EvmeTor.TakeAwayMiddleWare.Model.MeiTuan
         /// </summary>
         public string Type { get; set; }
         /// <summary>
-        /// Redeclared without JsonIgnore, so the status is serialized here, unlike in the base.
+        /// Redeclared without JsonIgnore, but the override inherits it from the base, so the
+        /// status is not serialized here either.
         /// </summary>
         public override string OrderStatus { get; set; }
         public string Message { get; set; }
